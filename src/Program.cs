@@ -12,9 +12,9 @@ namespace ConsoleApplication1
             ContainerBuilder builder = new ContainerBuilder();   
             string path = AppDomain.CurrentDomain.BaseDirectory;
             // LoadFrom with a relative name resolves against the current directory, not
-            // BaseDirectory, so the tool must run from the folder holding both libraries.
-            Assembly da = Assembly.LoadFrom("ChesFrame.DataAccess.dll");
-            Assembly ida = Assembly.LoadFrom("ChesFrame.IDataAccess.dll");
+            // BaseDirectory, so both libraries are loaded from path.
+            Assembly da = Assembly.LoadFrom(path + "ChesFrame.DataAccess.dll");
+            Assembly ida = Assembly.LoadFrom(path + "ChesFrame.IDataAccess.dll");
             // Only types whose name ends in "Da" are registered, each under every interface it
             // implements.
             builder.RegisterAssemblyTypes(new Assembly[]{ida,da}).Where(t => t.Name.EndsWith("Da")).AsImplementedInterfaces();

@@ -1,0 +1,8 @@
+using ChesFrame.IDataAccess;
+
+namespace ChesFrame.DataAccess
+{
+    public class PersonDa : IPersonDa
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ChesFrame.IDataAccess
+{
+    public interface IPersonDa
+    {
+    }
+}
